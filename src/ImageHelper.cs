@@ -59,7 +59,7 @@ namespace PhotoBatch
                     {
                         scale = (double)info.ResizeMaxSize / Math.Max(size.Width, size.Height);
                     }
-                    size = new Size(Math.Max(1, (int)Math.Round(size.Width * scale)), Math.Max(1, (int)Math.Round(size.Height * scale)));
+                    size = new Size((int)Math.Round(size.Width * scale), (int)Math.Round(size.Height * scale));
                 }
 
                 Bitmap result = new Bitmap(size.Width, size.Height);
@@ -127,7 +127,7 @@ namespace PhotoBatch
                 style |= FontStyle.Underline;
             }
 
-            using (Font font = new Font(info.FontFamily, Math.Max(1, shorterSide * info.FontSize / 100), style, GraphicsUnit.Pixel))
+            using (Font font = new Font(info.FontFamily, shorterSide * info.FontSize / 100, style, GraphicsUnit.Pixel))
             {
                 SizeF textSize = g.MeasureString(text, font);
                 float margin = shorterSide * info.TextMargin / 100;
