@@ -162,10 +162,17 @@ namespace PhotoBatch
                 _batchInfo.ResizeType = ImageResizeType.ByMaxSize;
             }
 
-            // Both resize boxes must hold integer text here; any other text, including empty,
-            // makes Convert.ToInt32 throw.
-            _batchInfo.ResizePercnetage = Convert.ToInt32(cbResizePercentage.Text);
-            _batchInfo.ResizeMaxSize = Convert.ToInt32(cbResizeMaxSize.Text);
+            // Text in a resize box that is not a whole number, including empty, keeps the
+            // previous value.
+            int resizeValue;
+            if (int.TryParse(cbResizePercentage.Text, out resizeValue))
+            {
+                _batchInfo.ResizePercnetage = resizeValue;
+            }
+            if (int.TryParse(cbResizeMaxSize.Text, out resizeValue))
+            {
+                _batchInfo.ResizeMaxSize = resizeValue;
+            }
 
             _batchInfo.SaveImageQuality = Convert.ToInt32(numImageQuality.Value);
             _batchInfo.IncludeSubFolders = chkIncludeSubFolders.Checked;
@@ -339,18 +346,21 @@ namespace PhotoBatch
             // sample text.
             string name = (string)cbFont.Items[e.Index];
             FontFamily ff = new FontFamily(name);
+            Font font = new Font(name, 12);
             string fontSample = name + "   " + DateTime.Now.ToLongDateString();
 
             if ((e.State & DrawItemState.Selected) == DrawItemState.Selected)
             {
                 e.Graphics.FillRectangle(Brushes.LightSalmon, r);
-                e.Graphics.DrawString(fontSample, new Font(name, 12), Brushes.Black, e.Bounds);
+                e.Graphics.DrawString(fontSample, font, Brushes.Black, e.Bounds);
             }
             else
             {
                 e.DrawBackground();
-                e.Graphics.DrawString(fontSample, new Font(name, 12), Brushes.Black, e.Bounds);
+                e.Graphics.DrawString(fontSample, font, Brushes.Black, e.Bounds);
             }
+            font.Dispose();
+            ff.Dispose();
         }
 
         /// <summary>
@@ -406,6 +416,7 @@ namespace PhotoBatch
                     UpdatePreview();
                 }
             }
+            frm.Dispose();
         }
 
         private void chkEnableResize_CheckedChanged(object sender, EventArgs e)
@@ -452,12 +463,19 @@ namespace PhotoBatch
                 if (File.Exists(imageFile))
                 {
                     Image imgSrc = ImageHelper.GenerateImage(imageFile, _batchInfo);
+                    Image oldImage = pbPreview.Image;
                     pbPreview.Image = imgSrc;
+                    if (oldImage != null)
+                    {
+                        oldImage.Dispose();
+                    }
                 }
             }
-            else
+            else if (pbPreview.Image != null)
             {
+                Image oldImage = pbPreview.Image;
                 pbPreview.Image = null;
+                oldImage.Dispose();
             }
         }
 
@@ -722,6 +740,7 @@ namespace PhotoBatch
                 //Execute the batch process.
                 FormExecuteBatch frm = new FormExecuteBatch(_batchInfo, _isRegistered);
                 frm.ShowDialog();
+                frm.Dispose();
             }
             catch (Exception Ex)
             {
@@ -769,6 +788,7 @@ namespace PhotoBatch
             {
                 cbResizeMaxSize.Text = frm.SelectedSize.ToString();
             }
+            frm.Dispose();
         }
 
         private void chkIncludeSubFolders_CheckedChanged(object sender, EventArgs e)
@@ -832,6 +852,7 @@ namespace PhotoBatch
         {
             FormBuy frm = new FormBuy();
             frm.ShowDialog();
+            frm.Dispose();
 
             // Registration is re-read after the dialog, whatever its result.
             _isRegistered = RegHelper.IsResistered();

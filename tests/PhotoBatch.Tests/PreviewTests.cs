@@ -1,3 +1,4 @@
+using System;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
@@ -23,8 +24,10 @@ namespace PhotoBatch.Tests
             Assert.Equal("2 Photo(s)", Ui.Get<Label>(form, "lblImageCount").Text);
             Assert.Equal(new Size(120, 80), Ui.Get<PictureBox>(form, "pbPreview").Image.Size);
 
+            Image shown = Ui.Get<PictureBox>(form, "pbPreview").Image;
             Ui.Get<CheckBox>(form, "chkIncludeSubFolders").Checked = true;
             Assert.Equal("3 Photo(s)", Ui.Get<Label>(form, "lblImageCount").Text);
+            Assert.Throws<ArgumentException>(() => shown.Width);
 
             Ui.Get<TextBox>(form, "txtSrcDir").Text = empty;
             Ui.Call(form, "txtSrcDir_Leave");

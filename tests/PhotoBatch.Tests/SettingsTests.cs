@@ -19,6 +19,10 @@ namespace PhotoBatch.Tests
             Ui.Get<PictureBox>(form, "pbFontColor").BackColor = Color.Blue;
             Ui.Get<RadioButton>(form, "rbTxtPosTopCenter").Checked = true;
             Ui.Get<TextBox>(form, "txtTemplete").Text = "Taken {SHOOTING_TIME}";
+            Ui.Get<ComboBox>(form, "cbResizeMaxSize").Text = "800";
+            Ui.Call(form, "txtTemplete_Leave");
+            Ui.Get<ComboBox>(form, "cbResizeMaxSize").Text = "";
+            Ui.Get<ComboBox>(form, "cbResizePercentage").Text = "half";
             form.Close();
             Assert.True(File.Exists(Ui.ConfigFile));
 
@@ -28,6 +32,8 @@ namespace PhotoBatch.Tests
             Assert.Equal(Color.Blue.ToArgb(), Ui.Get<PictureBox>(form, "pbFontColor").BackColor.ToArgb());
             Assert.True(Ui.Get<RadioButton>(form, "rbTxtPosTopCenter").Checked);
             Assert.Equal("Taken {SHOOTING_TIME}", Ui.Get<TextBox>(form, "txtTemplete").Text);
+            Assert.Equal("800", Ui.Get<ComboBox>(form, "cbResizeMaxSize").Text);
+            Assert.Equal("50", Ui.Get<ComboBox>(form, "cbResizePercentage").Text);
             form.Close();
         }
 
