@@ -317,7 +317,7 @@ namespace PhotoBatch
             {
                 if (ff.IsStyleAvailable(FontStyle.Regular))
                 {
-                    cbFont.Items.Add(ff.Name.ToString());
+                    cbFont.Items.Add(ff.Name);
                 }
             }
             // Gives the box a selection before UpdateForm applies the saved family by its text.
@@ -491,9 +491,8 @@ namespace PhotoBatch
                     // Fits the photo inside the panel by its aspect ratio. With a 507x405 panel
                     // (1.25), a 4000x3000 photo (1.33) becomes 505 wide, 380 high, centred at y
                     // 12; a 3000x4000 photo (0.75) becomes 403 high, 303 wide, centred at x 102.
-                    double imgWidthHeightRatio = (double)pbPreview.Image.Width / (double)pbPreview.Image.Height;
-                    double previewWidthHeightRatio;
-                    previewWidthHeightRatio = (double)this.pnlPreview.Size.Width / (double)pnlPreview.Size.Height;
+                    double imgWidthHeightRatio = (double)pbPreview.Image.Width / pbPreview.Image.Height;
+                    double previewWidthHeightRatio = (double)pnlPreview.Size.Width / pnlPreview.Size.Height;
 
                     // Size and location change together without intermediate layout passes.
                     pnlPreview.SuspendLayout();
