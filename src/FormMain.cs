@@ -335,7 +335,7 @@ namespace PhotoBatch
 
             //Show balloon tips.
             toolTip1.Show("Please select the folder containing photos.", btnSrcDir, btnSrcDir.Width / 2, btnSrcDir.Height / 2, 5000);
-            lblVersion.Text = "Version:" + System.Windows.Forms.Application.ProductVersion;
+            lblVersion.Text = "Version:" + Application.ProductVersion;
             
         }
 
@@ -957,7 +957,7 @@ namespace PhotoBatch
             }
             catch
             {
-                System.Windows.Forms.MessageBox.Show("Can not open home page.");
+                MessageBox.Show("Can not open home page.");
             }
         }
 
@@ -969,7 +969,7 @@ namespace PhotoBatch
             }
             catch
             {
-                System.Windows.Forms.MessageBox.Show("Can not open home page.");
+                MessageBox.Show("Can not open home page.");
             }
         }
 
